@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Serialization;
 
+namespace AutoGRAPHService {
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.ServiceModel.ServiceContractAttribute(ConfigurationName = "IAutoGRAPHSvc2")]
@@ -158,6 +159,7 @@ public interface IAutoGRAPHSvc2
 
     [System.ServiceModel.OperationContractAttribute(Action = "http://tempuri.org/IAutoGRAPHSvc2/SetTasks", ReplyAction = "http://tempuri.org/IAutoGRAPHSvc2/SetTasksResponse")]
     System.Collections.Generic.Dictionary<System.Guid, AutoGRAPHService.RTaskInfo> SetTasks(string schemaID, System.Collections.Generic.Dictionary<System.Guid, AutoGRAPHService.RTaskInfoSet> newTasks);
+}
 }
 
 namespace AGInterfaces {

@@ -1,0 +1,75 @@
+// Test helper: one UI thread with a message loop for every test, as Program gives the client.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ExGetTrips.Tests
+{
+    static class Ui
+    {
+        static readonly Control marshal;
+
+        /// <summary>Titles of the message boxes that were shown and closed.</summary>
+        internal static readonly List<string> ClosedMessageBoxes = new List<string>();
+
+        static Ui()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program does
+            var ready = new ManualResetEvent(false);
+            Control created = null;
+            var thread = new Thread(() =>
+            {
+                created = new Control();
+                created.CreateControl();
+                var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += (s, e) => closeMessageBoxes();
+                closer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            marshal = created;
+        }
+
+        static void closeMessageBoxes()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+            {
+                lock (ClosedMessageBoxes)
+                    ClosedMessageBoxes.Add(f.Text);
+                f.Close();
+            }
+        }
+
+        internal static T Run<T>(Func<T> f) => (T)marshal.Invoke(f);
+
+        internal static void Run(Action a) => marshal.Invoke(a);
+
+        internal static void WaitFor(Func<bool> condition, int timeoutMs = 30000)
+        {
+            var until = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!Run(condition))
+            {
+                if (DateTime.Now > until)
+                    throw new TimeoutException("condition not met in time");
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Shows the tab that holds the button, as a user does, and clicks it.</summary>
+        internal static void Click(Button button)
+        {
+            for (Control c = button; c != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            button.PerformClick();
+        }
+
+        internal static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
+    }
+}
