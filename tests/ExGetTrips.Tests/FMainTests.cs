@@ -59,24 +59,15 @@ namespace ExGetTrips.Tests
         [Fact]
         public void A_failed_call_shows_its_message_in_the_status_bar_and_its_time()
         {
-            var form = Ui.Run(() => { var f = new FMain(); f.Show(); return f; });
-            try
+            using (var main = new MainWindow())
             {
-                var run = Ui.Run(() => Ui.Find<Button>(form, "btnGET_ONLINE_INFO"));
-                Ui.Run(() =>
-                {
-                    Ui.Find<TabControl>(form, "tabs").Enabled = true;
-                    Ui.Find<UC_GetOnlineInfo>(form, "ucGetOnlineInfo").client =
-                        new AutoGRAPHSvc2Client("BasicHttpBinding_IAutoGRAPHSvc2", "http://127.0.0.1:1/none");
-                    Ui.Click(run);
-                });
-                Ui.WaitFor(() => run.Enabled && form.tssLAST_MSG.Text != "");
-                Assert.EndsWith(" ms", Ui.Run(() => form.tssLAST_REQ_TIME.Text));
-                Assert.Null(Ui.Run(() => Ui.Find<DataGridView>(form, "gvONLINE_INFO").DataSource));
-            }
-            finally
-            {
-                Ui.Run(() => form.Close());
+                var run = main.Find<Button>("btnGET_ONLINE_INFO");
+                Ui.Run(() => main.Find<UC_GetOnlineInfo>("ucGetOnlineInfo").client =
+                    new AutoGRAPHSvc2Client("BasicHttpBinding_IAutoGRAPHSvc2", "http://127.0.0.1:1/none"));
+                main.Click("btnGET_ONLINE_INFO");
+                Ui.WaitFor(() => run.Enabled && main.Form.tssLAST_MSG.Text != "");
+                Assert.EndsWith(" ms", main.Get(f => f.tssLAST_REQ_TIME.Text));
+                Assert.Null(main.Find<DataGridView>("gvONLINE_INFO").DataSource);
             }
         }
     }

@@ -72,4 +72,24 @@ namespace ExGetTrips.Tests
 
         internal static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
     }
+
+    /// <summary>The main window as Program opens it (it logs in by itself), closed on Dispose.</summary>
+    sealed class MainWindow : IDisposable
+    {
+        internal readonly _07_ExGetTripsWinForms.FMain Form;
+
+        internal MainWindow()
+        {
+            StandIn.EnsureRunning();
+            Form = Ui.Run(() => { var f = new _07_ExGetTripsWinForms.FMain(); f.Show(); return f; });
+        }
+
+        internal T Find<T>(string name) where T : Control => Ui.Run(() => Ui.Find<T>(Form, name));
+
+        internal T Get<T>(Func<_07_ExGetTripsWinForms.FMain, T> read) => Ui.Run(() => read(Form));
+
+        internal void Click(string button) => Ui.Run(() => Ui.Click(Ui.Find<Button>(Form, button)));
+
+        public void Dispose() => Ui.Run(() => Form.Close());
+    }
 }
