@@ -163,7 +163,10 @@ namespace _07_ExGetTripsWinForms
                 rc.Width--;
                 rc.Height--;
 
+                e.Paint(e.CellBounds, DataGridViewPaintParts.Border);
                 e.Graphics.FillRectangle(brushNotAvailableParam, rc);
+                // Handled, or the default painting covers the hatch with the cell's background.
+                e.Handled = true;
             }
         }
     }

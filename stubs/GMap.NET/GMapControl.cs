@@ -95,7 +95,8 @@ namespace GMap.NET.WindowsForms
             ZoomAndCenter(Overlays.Where(o => o.Id == overlayId).SelectMany(o => o.Markers).Select(m => m.Position));
 
         /// <summary>
-        /// Centres the bounding box of the points and picks the largest integer zoom at which it fits.
+        /// Centres the bounding box of the points and picks the largest integer zoom at which it fits;
+        /// a single point fits at any zoom, so it is only centred.
         /// </summary>
         bool ZoomAndCenter(IEnumerable<PointLatLng> points)
         {
@@ -115,8 +116,9 @@ namespace GMap.NET.WindowsForms
             while (z > MinZoom && ((x1 - x0) * 256 * Math.Pow(2, z) > ClientSize.Width ||
                                    (y1 - y0) * 256 * Math.Pow(2, z) > ClientSize.Height))
                 z--;
-            position = FromWorld((x0 + x1) / 2, (y0 + y1) / 2, 1);
-            Zoom = z;
+            Position = FromWorld((x0 + x1) / 2, (y0 + y1) / 2, 1);
+            if (x1 > x0 || y1 > y0)
+                Zoom = z;
             return true;
         }
 

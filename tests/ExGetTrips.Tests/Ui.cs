@@ -61,12 +61,17 @@ namespace ExGetTrips.Tests
             }
         }
 
-        /// <summary>Shows the tab that holds the button, as a user does, and clicks it.</summary>
-        internal static void Click(Button button)
+        /// <summary>Shows the tab that holds the control, as a user does before using it.</summary>
+        internal static void Show(Control control)
         {
-            for (Control c = button; c != null; c = c.Parent)
+            for (Control c = control; c != null; c = c.Parent)
                 if (c is TabPage page)
                     ((TabControl)page.Parent).SelectedTab = page;
+        }
+
+        internal static void Click(Button button)
+        {
+            Show(button);
             button.PerformClick();
         }
 
@@ -85,6 +90,22 @@ namespace ExGetTrips.Tests
         }
 
         internal T Find<T>(string name) where T : Control => Ui.Run(() => Ui.Find<T>(Form, name));
+
+        internal T Find<T>(string tab, string name) where T : Control => Ui.Run(() => Ui.Find<T>(Ui.Find<Control>(Form, tab), name));
+
+        /// <summary>Selects the tree node with that text, as a click on it does.</summary>
+        internal void Select(TreeView tree, string text) =>
+            Ui.Run(() => { Ui.Show(tree); tree.SelectedNode = all(tree.Nodes).First(n => n.Text == text); });
+
+        static IEnumerable<TreeNode> all(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+
+        /// <summary>Runs EnumDevices, which hands the devices to every tab.</summary>
+        internal void EnumDevices()
+        {
+            Click("btnENUM_DEVICES");
+            var tree = Find<TreeView>("ucEnumDevices", "treeDEVICES");
+            Ui.WaitFor(() => tree.Nodes.Count > 0);
+        }
 
         internal T Get<T>(Func<_07_ExGetTripsWinForms.FMain, T> read) => Ui.Run(() => read(Form));
 
