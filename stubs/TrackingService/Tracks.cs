@@ -73,8 +73,9 @@ namespace TrackingService
         }
 
         /// <summary>
-        /// The points between the stops, one list a trip; a shorter halt stays inside its trip, and
-        /// a piece without a moving point is no trip.
+        /// The points between the stops, one list a trip from its first to its last moving point; a
+        /// shorter halt stays inside its trip (one cut by the period's ends is no part of it), and a
+        /// piece without a moving point is no trip.
         /// </summary>
         internal static List<List<Pt>> Trips(List<Pt> pts)
         {
@@ -87,7 +88,8 @@ namespace TrackingService
                 }
                 else
                     trips[trips.Count - 1].Add(pts[i]);
-            return trips.Where(t => t.Any(p => p.Speed > 0)).ToList();
+            return trips.Where(t => t.Any(p => p.Speed > 0))
+                .Select(t => t.SkipWhile(p => p.Speed == 0).Reverse().SkipWhile(p => p.Speed == 0).Reverse().ToList()).ToList();
         }
 
         /// <summary>
