@@ -47,7 +47,7 @@ namespace _07_ExGetTripsWinForms
         /// </summary>
         protected bool isError(Task task)
         {
-            var message = task.IsFaulted ? task.Exception.GetBaseException().Message : "";
+            var message = task.IsFaulted ? (task.Exception.InnerException ?? task.Exception).Message : "";
             var form = FindForm() as FMain;
             if (form != null)
                 form.BeginInvoke(new Action(() => form.StatusText = message));
