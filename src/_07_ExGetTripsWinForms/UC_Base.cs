@@ -5,7 +5,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using AutoGRAPHService;
@@ -31,11 +30,11 @@ namespace _07_ExGetTripsWinForms
             tree.BeginUpdate();
             tree.Nodes.Clear();
             var nodes = new Dictionary<Guid, TreeNode>();
-            foreach (var g in groups ?? Enumerable.Empty<RGroupItem>())
+            foreach (var g in groups)
                 nodes[g.ID] = new TreeNode(g.Name) { Tag = g, StateImageIndex = 0 };
-            foreach (var g in groups ?? Enumerable.Empty<RGroupItem>())
-                (nodes.TryGetValue(g.ParentID, out var parent) && parent != nodes[g.ID] ? parent.Nodes : tree.Nodes).Add(nodes[g.ID]);
-            foreach (var i in items ?? Enumerable.Empty<RGroupItem>())
+            foreach (var g in groups)
+                (nodes.TryGetValue(g.ParentID, out var parent) ? parent.Nodes : tree.Nodes).Add(nodes[g.ID]);
+            foreach (var i in items)
                 (nodes.TryGetValue(i.ParentID, out var parent) ? parent.Nodes : tree.Nodes).Add(new TreeNode(i.Name) { Tag = i, StateImageIndex = 1 });
             tree.ExpandAll();
             tree.EndUpdate();
