@@ -136,7 +136,7 @@ namespace _07_ExGetTripsWinForms
         public Dictionary<Guid, ROnlineInfo> GetOnlineInfo(string schemaID, Guid[] IDs, string[] finalParams, bool withMCHP)
         {
             return get<Dictionary<Guid, ROnlineInfo>>("GetOnlineInfo",
-                "schemaID=" + schemaID, "finalParams=" + (finalParams!=null ? string.Join(",", finalParams) : ""), "mchp=" + (withMCHP ? 1 : 0));
+                "schemaID=" + schemaID, "IDs=" + string.Join(",", IDs), "finalParams=" + (finalParams!=null ? string.Join(",", finalParams) : ""), "mchp=" + (withMCHP ? 1 : 0));
         }
         public Dictionary<Guid, ROnlineInfo> GetOnlineInfoAll(string schemaID, string[] finalParams, bool withMCHP)
         {
@@ -250,7 +250,7 @@ namespace _07_ExGetTripsWinForms
 
         public Dictionary<Guid, object> GetGFProperty(string schemaID, Guid[] IDs, string propertyName)
         {
-            return get<Dictionary<Guid, object>>("GetProperty",
+            return get<Dictionary<Guid, object>>("GetGFProperty",
                     "schemaID=" + schemaID, "IDs=" + string.Join(",", IDs), "propertyName=" + propertyName);
         }
 
@@ -299,7 +299,7 @@ namespace _07_ExGetTripsWinForms
         }
         public Dictionary<Guid, RDeviceStatusItem[]> SetDeviceStatus(string schemaID, Guid[] IDs, int statusID)
         {
-            return get<Dictionary<Guid, RDeviceStatusItem[]>>("SetDeviceStatus", "schemaID=" + schemaID, "IDs=" + string.Join(",", IDs), "statucID=" + statusID);
+            return get<Dictionary<Guid, RDeviceStatusItem[]>>("SetDeviceStatus", "schemaID=" + schemaID, "IDs=" + string.Join(",", IDs), "statusID=" + statusID);
         }
 
 

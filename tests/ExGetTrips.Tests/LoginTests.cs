@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using _07_ExGetTripsWinForms;
 using Xunit;
@@ -50,7 +56,48 @@ namespace ExGetTrips.Tests
                 });
                 main.Click("btnLOGIN");
                 Assert.Equal(new[] { "City fleet", "Service cars" }, schemas(main));
-                Assert.IsType<AutoGRAPHSvcClientJSON>(main.Find<UC_Reports>("ucReports").client);
+                var tab = main.Find<UC_Reports>("ucReports");
+                Assert.IsType<AutoGRAPHSvcClientJSON>(tab.client);
+
+                var truck = new Guid("de000000-0000-0000-0000-000000000001");
+                Assert.Equal(new[] { truck }, tab.client.GetOnlineInfo(tab.currentSchemaID, new[] { truck }, null, false).Keys);
+            }
+        }
+
+        [Fact]
+        public void The_JSON_client_sends_each_call_under_its_own_name_with_its_arguments()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            var address = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/json";
+            free.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(address + "/");
+            listener.Start();
+            var urls = new List<string>();
+            var answering = Task.Run(() =>
+            {
+                for (var i = 0; i < 2; i++)
+                {
+                    var context = listener.GetContext();
+                    urls.Add(context.Request.RawUrl);
+                    var body = Encoding.UTF8.GetBytes("{}");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            try
+            {
+                var client = new AutoGRAPHSvcClientJSON(address);
+                var id = Guid.NewGuid();
+                client.GetGFProperty("s", new[] { id }, "Area");
+                client.SetDeviceStatus("s", new[] { id }, 7);
+                answering.Wait();
+                Assert.Equal(new[] { "/json/GetGFProperty?schemaID=s&IDs=" + id + "&propertyName=Area", "/json/SetDeviceStatus?schemaID=s&IDs=" + id + "&statusID=7" }, urls);
+            }
+            finally
+            {
+                listener.Stop();
             }
         }
 
