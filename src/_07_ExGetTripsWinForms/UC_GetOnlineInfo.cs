@@ -2,8 +2,9 @@
  * Fetches online readings for all devices and shows them one row per device in a grid. The click
  * handler reads the filter and checkbox on the UI thread, then runs GetOnlineInfoAll on a pool
  * thread. The completion builds a DataTable of five fixed columns plus one column per parameter
- * name seen in any device. The onlineInfos list keeps each row's info in row order, and
- * CellPainting uses it to hatch cells whose device lacks that parameter.
+ * name seen in any device. The onlineInfos list keeps each row's info in the table's row order,
+ * and CellPainting finds a grid row's table row through the table's view (which a sort reorders)
+ * to hatch cells whose device lacks that parameter.
  */
 using System;
 using System.Collections.Generic;
@@ -20,10 +21,10 @@ namespace _07_ExGetTripsWinForms
     public partial class UC_GetOnlineInfo : UC_Base
     {
         /// <summary>
-        /// Serial and registration lookup by device ID, replaced on each RefreshDevices. It must be
-        /// filled before a result arrives, because the completion reads it.
+        /// Serial and registration lookup by device ID, replaced on each RefreshDevices. Empty until
+        /// EnumDevices has run.
         /// </summary>
-        Dictionary<Guid, RDeviceItem> devices;
+        Dictionary<Guid, RDeviceItem> devices = new Dictionary<Guid, RDeviceItem>();
         internal override void RefreshDevices(REnumDevices r) => devices = r.Items.ToDictionary(p => p.ID);
 
         /// <summary>
@@ -120,8 +121,8 @@ namespace _07_ExGetTripsWinForms
                     foreach (var f in info.Value.Final)
                         other[cols[f.Key]] = f.Value;
 
-                    // Added in the same order as the rows, so the row index finds the matching
-                    // info.
+                    // Added in the same order as the rows, so the table's row index finds the
+                    // matching info.
                     onlineInfos.Add(info.Value);
                     tbl.Rows.Add(fields.Concat(other).ToArray());
                 }
@@ -150,7 +151,7 @@ namespace _07_ExGetTripsWinForms
             if (!onlineInfos.Any())
                 return;
 
-            var rowInfo = onlineInfos[e.RowIndex];
+            var rowInfo = onlineInfos[tbl.Rows.IndexOf(tbl.DefaultView[e.RowIndex].Row)];
             var column = tbl.Columns[e.ColumnIndex];
 
             // Only a missing key is hatched; a key that is present with a null value is not.

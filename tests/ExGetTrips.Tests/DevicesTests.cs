@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -110,12 +111,18 @@ namespace ExGetTrips.Tests
                     using (var bitmap = new Bitmap(grid.Width, grid.Height))
                     {
                         grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
-                        return Enumerable.Range(cell.Left + 2, cell.Width - 4)
+                        // The right half of the cell, clear of a value's text.
+                        return Enumerable.Range(cell.Left + cell.Width / 2, cell.Width / 2 - 2)
                             .Select(x => bitmap.GetPixel(x, cell.Top + cell.Height / 2)).Count(c => c.R == c.G && c.G == c.B && c.R > 0xB0 && c.R < 0xD0);
                     }
                 });
                 Assert.True(hatch(0, "Temp") > 0);
                 Assert.Equal(0, hatch(2, "Latency, sec"));
+
+                // Sorted by name, Reefer 202 comes first: the hatch follows the device, not the row.
+                Ui.Run(() => grid.Sort(grid.Columns["Name"], ListSortDirection.Ascending));
+                Assert.Equal(0, hatch(0, "Temp"));
+                Assert.True(hatch(1, "Temp") > 0);
             }
         }
 
@@ -124,6 +131,7 @@ namespace ExGetTrips.Tests
         {
             using (var main = new MainWindow())
             {
+                Assert.Equal(new object[] { "", "", "" }, runOnlineInfo(main, "").Rows.Cast<DataRow>().Select(r => r["Serial"]));
                 main.EnumDevices();
                 Ui.Run(() => main.Find<UC_GetOnlineInfo>("ucGetOnlineInfo").RefreshDevices(new REnumDevices
                 {
