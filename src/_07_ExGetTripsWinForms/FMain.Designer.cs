@@ -467,6 +467,7 @@ namespace _07_ExGetTripsWinForms
             // 
             // nudUTCOFFS
             // 
+            this.nudUTCOFFS.DecimalPlaces = 2;
             this.nudUTCOFFS.Location = new System.Drawing.Point(906, 5);
             this.nudUTCOFFS.Maximum = new decimal(new int[] {
             12,

@@ -40,7 +40,7 @@ namespace _07_ExGetTripsWinForms
             };
             txLOGIN.Text = ConfigurationManager.AppSettings["user-login"];
             txPASS.Text = ConfigurationManager.AppSettings["user-pass"];
-            nudUTCOFFS.Value = (int)TimeZoneInfo.Local.BaseUtcOffset.TotalHours;
+            nudUTCOFFS.Value = (decimal)TimeZoneInfo.Local.BaseUtcOffset.TotalHours;
             btnLOGIN.PerformClick();
         }
         internal string StatusText
@@ -61,19 +61,19 @@ namespace _07_ExGetTripsWinForms
                             ((AutoGRAPHSvc2Client)client).Endpoint.Behaviors.Add(behavior = new AuthenticateEndpointBehavior());
                             behavior.OnMessageIncoming += new OnMessageIncomingDelegate(behavior_OnMessageIncoming);
                             behavior.OnMessageOutgoing += new OnMessageOutgoingDelegate(behavior_OnMessageOutgoing);
-                            behavior.Token = client.Login(txLOGIN.Text, txPASS.Text, (int)nudUTCOFFS.Value * 60);
+                            behavior.Token = client.Login(txLOGIN.Text, txPASS.Text, (int)(nudUTCOFFS.Value * 60));
                         }
                         catch {
                             client = new AutoGRAPHSvc2Client("WSHttpBinding_IAutoGRAPHSvc", txHOST.Text);
                             ((AutoGRAPHSvc2Client)client).Endpoint.Behaviors.Add(behavior = new AuthenticateEndpointBehavior());
                             behavior.OnMessageIncoming += new OnMessageIncomingDelegate(behavior_OnMessageIncoming);
                             behavior.OnMessageOutgoing += new OnMessageOutgoingDelegate(behavior_OnMessageOutgoing);
-                            behavior.Token = client.Login(txLOGIN.Text, txPASS.Text, (int)nudUTCOFFS.Value * 60);
+                            behavior.Token = client.Login(txLOGIN.Text, txPASS.Text, (int)(nudUTCOFFS.Value * 60));
                         }
                         break;
                     case 1: // JSON
                         client = new AutoGRAPHSvcClientJSON(txHOST.Text);
-                        ((AutoGRAPHSvcClientJSON)client).Token = client.Login(txLOGIN.Text, txPASS.Text, (int)nudUTCOFFS.Value * 60);
+                        ((AutoGRAPHSvcClientJSON)client).Token = client.Login(txLOGIN.Text, txPASS.Text, (int)(nudUTCOFFS.Value * 60));
                         break;
                 }
                 cbSCHEMAS.Items.Clear();

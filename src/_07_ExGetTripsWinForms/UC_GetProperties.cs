@@ -1,8 +1,9 @@
 /*
  * Lists the properties of a device or group picked in the tree. Selecting a node whose Tag is an
  * RGroupItem disables the grid and calls client.GetProperties on a worker task with the current
- * schema ID and that single ID. getPropertiesCompleted then switches back to the UI thread,
- * re-enables the grid and binds one flat row per returned property.
+ * schema ID and that single ID. getPropertiesCompleted then switches back to the UI thread and,
+ * unless another node has been selected since, re-enables the grid and binds one flat row per
+ * returned property.
  */
 using System;
 using System.Collections.Generic;
@@ -49,15 +50,17 @@ namespace _07_ExGetTripsWinForms
             Task.Factory.StartNew(
                 () => client.GetProperties(schemaID, new Guid[] { id })
             )
-            .ContinueWith(getPropertiesCompleted);
+            .ContinueWith(r => getPropertiesCompleted(r, id));
         }
 
-        void getPropertiesCompleted(Task<Dictionary<Guid, RProperties>> r)
+        void getPropertiesCompleted(Task<Dictionary<Guid, RProperties>> r, Guid id)
         {
             bool bError = isError(r);
             // The continuation runs off the UI thread, so grid changes go through Invoke.
             this.Invoke((Action)(() =>
             {
+                // A reply for a node that is no longer selected is dropped.
+                if ((treeGETPROPERTIES.SelectedNode?.Tag as RGroupItem)?.ID != id) return;
                 gvPROPERTIES.Enabled = true;
                 // Cleared before the error check, so a failed call leaves an empty grid rather
                 // than the previous node's rows.
