@@ -51,8 +51,8 @@ namespace _07_ExGetTripsWinForms
             this.ucGetTripTables = new _07_ExGetTripsWinForms.UC_GetTripTables();
             this.pageGET_TRIP_ITEMS = new System.Windows.Forms.TabPage();
             this.label5 = new System.Windows.Forms.Label();
-            this.pagetGET_STAGE = new System.Windows.Forms.TabPage();
-            this.uC_GetStage = new _07_ExGetTripsWinForms.UC_GetStage();
+            this.pageGET_STAGE = new System.Windows.Forms.TabPage();
+            this.ucGetStage = new _07_ExGetTripsWinForms.UC_GetStage();
             this.pageGET_TRACK = new System.Windows.Forms.TabPage();
             this.ucGetTrack = new _07_ExGetTripsWinForms.UC_GetTrack();
             this.pageGETPROPERTIES = new System.Windows.Forms.TabPage();
@@ -80,7 +80,7 @@ namespace _07_ExGetTripsWinForms
             this.pageGET_TRIPS.SuspendLayout();
             this.pageGET_TRIP_TABLES.SuspendLayout();
             this.pageGET_TRIP_ITEMS.SuspendLayout();
-            this.pagetGET_STAGE.SuspendLayout();
+            this.pageGET_STAGE.SuspendLayout();
             this.pageGET_TRACK.SuspendLayout();
             this.pageGETPROPERTIES.SuspendLayout();
             this.pageGET_ROUTE.SuspendLayout();
@@ -149,7 +149,7 @@ namespace _07_ExGetTripsWinForms
             this.tabs.Controls.Add(this.pageGET_TRIPS);
             this.tabs.Controls.Add(this.pageGET_TRIP_TABLES);
             this.tabs.Controls.Add(this.pageGET_TRIP_ITEMS);
-            this.tabs.Controls.Add(this.pagetGET_STAGE);
+            this.tabs.Controls.Add(this.pageGET_STAGE);
             this.tabs.Controls.Add(this.pageGET_TRACK);
             this.tabs.Controls.Add(this.pageGETPROPERTIES);
             this.tabs.Controls.Add(this.pageGET_ROUTE);
@@ -296,24 +296,24 @@ namespace _07_ExGetTripsWinForms
             this.label5.TabIndex = 0;
             this.label5.Text = "Not implemented";
             // 
-            // pagetGET_STAGE
+            // pageGET_STAGE
             // 
-            this.pagetGET_STAGE.Controls.Add(this.uC_GetStage);
-            this.pagetGET_STAGE.Location = new System.Drawing.Point(4, 22);
-            this.pagetGET_STAGE.Name = "pagetGET_STAGE";
-            this.pagetGET_STAGE.Size = new System.Drawing.Size(1468, 540);
-            this.pagetGET_STAGE.TabIndex = 13;
-            this.pagetGET_STAGE.Text = "GetStage";
-            this.pagetGET_STAGE.UseVisualStyleBackColor = true;
+            this.pageGET_STAGE.Controls.Add(this.ucGetStage);
+            this.pageGET_STAGE.Location = new System.Drawing.Point(4, 22);
+            this.pageGET_STAGE.Name = "pageGET_STAGE";
+            this.pageGET_STAGE.Size = new System.Drawing.Size(1468, 540);
+            this.pageGET_STAGE.TabIndex = 13;
+            this.pageGET_STAGE.Text = "GetStage";
+            this.pageGET_STAGE.UseVisualStyleBackColor = true;
             // 
-            // uC_GetStage
+            // ucGetStage
             // 
-            this.uC_GetStage.currentSchemaID = null;
-            this.uC_GetStage.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.uC_GetStage.Location = new System.Drawing.Point(0, 0);
-            this.uC_GetStage.Name = "uC_GetStage";
-            this.uC_GetStage.Size = new System.Drawing.Size(1468, 540);
-            this.uC_GetStage.TabIndex = 0;
+            this.ucGetStage.currentSchemaID = null;
+            this.ucGetStage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucGetStage.Location = new System.Drawing.Point(0, 0);
+            this.ucGetStage.Name = "ucGetStage";
+            this.ucGetStage.Size = new System.Drawing.Size(1468, 540);
+            this.ucGetStage.TabIndex = 0;
             // 
             // pageGET_TRACK
             // 
@@ -540,7 +540,7 @@ namespace _07_ExGetTripsWinForms
             this.pageGET_TRIP_TABLES.ResumeLayout(false);
             this.pageGET_TRIP_ITEMS.ResumeLayout(false);
             this.pageGET_TRIP_ITEMS.PerformLayout();
-            this.pagetGET_STAGE.ResumeLayout(false);
+            this.pageGET_STAGE.ResumeLayout(false);
             this.pageGET_TRACK.ResumeLayout(false);
             this.pageGETPROPERTIES.ResumeLayout(false);
             this.pageGET_ROUTE.ResumeLayout(false);
@@ -591,8 +591,8 @@ namespace _07_ExGetTripsWinForms
         private System.Windows.Forms.TabPage pageGET_TRIP_TABLES;
         private UC_GetTripTables ucGetTripTables;
         private System.Windows.Forms.TabPage pageGET_TRIP_ITEMS;
-        private System.Windows.Forms.TabPage pagetGET_STAGE;
-        private UC_GetStage uC_GetStage;
+        private System.Windows.Forms.TabPage pageGET_STAGE;
+        private UC_GetStage ucGetStage;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.NumericUpDown nudUTCOFFS;
         private System.Windows.Forms.Label label6;

@@ -33,7 +33,7 @@ namespace _07_ExGetTripsWinForms
                 ucGetTrips,
                 ucGetTripTables,
                 ucGetTrack,
-                uC_GetStage,
+                ucGetStage,
                 ucGetProperties,
                 ucGetRoute,
                 ucReports,
@@ -50,10 +50,10 @@ namespace _07_ExGetTripsWinForms
         private void btnLOGIN_Click(object sender, EventArgs e)
         {
             try {
-                bool E = btnLOGIN.Enabled = tabs.Enabled = false;
-                txPASS.Enabled = E;
-                txLOGIN.Enabled = E;
-                txHOST.Enabled = E;
+                bool enabled = btnLOGIN.Enabled = tabs.Enabled = false;
+                txPASS.Enabled = enabled;
+                txLOGIN.Enabled = enabled;
+                txHOST.Enabled = enabled;
                 switch (cbPROTO.SelectedIndex) {
                     case 0: // WCF
                         try {
@@ -90,10 +90,10 @@ namespace _07_ExGetTripsWinForms
             }
             finally
             {
-                bool E = btnLOGIN.Enabled = true;
-                txPASS.Enabled = E;
-                txLOGIN.Enabled = E;
-                txHOST.Enabled = E;
+                bool enabled = btnLOGIN.Enabled = true;
+                txPASS.Enabled = enabled;
+                txLOGIN.Enabled = enabled;
+                txHOST.Enabled = enabled;
             }
         }
         private void behavior_OnMessageOutgoing(string msg)

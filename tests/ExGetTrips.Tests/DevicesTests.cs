@@ -26,7 +26,7 @@ namespace ExGetTrips.Tests
                 var tree = main.Find<TreeView>("ucEnumDevices", "treeDEVICES");
                 Assert.Equal(new[] { "Trucks", "  Refrigerated", "  Truck 101", "Vans", "  Van 303" }, texts(tree));
                 Assert.EndsWith(" ms", main.Get(f => f.tssLAST_REQ_TIME.Text));
-                foreach (var tab in new[] { "ucGetTrips", "ucGetTripTables", "uC_GetStage", "ucGetTrack", "ucReports" })
+                foreach (var tab in new[] { "ucGetTrips", "ucGetTripTables", "ucGetStage", "ucGetTrack", "ucReports" })
                     Assert.Equal(texts(tree), texts(main.Find<TreeView>(tab, "treeDEVICES")));
                 Assert.Equal(texts(tree), texts(main.Find<TreeView>("treeGETPROPERTIES")));
 

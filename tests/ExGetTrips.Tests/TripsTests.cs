@@ -95,14 +95,14 @@ namespace ExGetTrips.Tests
             using (var main = new MainWindow())
             {
                 main.EnumDevices();
-                var parking = run(main, "uC_GetStage", "btnGET_STAGE", "gvSTAGES", "Truck 101", "2026-12-01 07:00", "2026-12-01 12:00", "Parking", "tbSTAGE");
+                var parking = run(main, "ucGetStage", "btnGET_STAGE", "gvSTAGES", "Truck 101", "2026-12-01 07:00", "2026-12-01 12:00", "Parking", "tbSTAGE");
                 Assert.Equal(new[] { "Parking 01.12.2026 08:00:00 01.12.2026 08:01:00", "Parking 01.12.2026 08:19:54 01.12.2026 11:01:00", "Parking 01.12.2026 11:17:16 01.12.2026 11:17:16" },
                     rows(parking, "Stage", "SD", "ED"));
-                var motion = run(main, "uC_GetStage", "btnGET_STAGE", "gvSTAGES", "Truck 101", "2026-12-01 07:00", "2026-12-01 12:00", "Motion", "tbSTAGE");
+                var motion = run(main, "ucGetStage", "btnGET_STAGE", "gvSTAGES", "Truck 101", "2026-12-01 07:00", "2026-12-01 12:00", "Motion", "tbSTAGE");
                 Assert.Equal(new[] { "Motion 01.12.2026 08:01:00 01.12.2026 08:18:00", "Motion 01.12.2026 11:01:00 01.12.2026 11:15:30" },
                     rows(motion, "Stage", "SD", "ED"));
 
-                run(main, "uC_GetStage", "btnGET_STAGE", "gvSTAGES", "Truck 101", "2026-12-01 07:00", "2026-12-01 12:00", "Idle", "tbSTAGE");
+                run(main, "ucGetStage", "btnGET_STAGE", "gvSTAGES", "Truck 101", "2026-12-01 07:00", "2026-12-01 12:00", "Idle", "tbSTAGE");
                 Assert.Contains("Unknown stage 'Idle'", main.Get(f => f.tssLAST_MSG.Text));
             }
         }
