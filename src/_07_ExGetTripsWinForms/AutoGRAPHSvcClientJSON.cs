@@ -14,16 +14,16 @@ namespace _07_ExGetTripsWinForms
     {
         const string DT_FORMAT = "yyyyMMdd-HHmm";
 
-        static HttpClient c = new HttpClient();
+        static HttpClient httpClient = new HttpClient();
 
         static string token;
 
         internal string Token;
 
         readonly string Uri;
-        internal AutoGRAPHSvcClientJSON(string uri0)
+        internal AutoGRAPHSvcClientJSON(string uri)
         {
-            Uri = uri0;
+            Uri = uri;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace _07_ExGetTripsWinForms
         public string Login(string UserName, string Password, int? UTCOffset)
         {
             #region JSON
-            var response = c.GetAsync(Uri + "/Login" + "?" +
+            var response = httpClient.GetAsync(Uri + "/Login" + "?" +
                 "UserName=" + WebUtility.UrlEncode(UserName) + "&" +
                 "Password=" + WebUtility.UrlEncode(Password) +
                 (UTCOffset.HasValue ? "&UTCOffset=" + UTCOffset.Value : "")
@@ -54,7 +54,7 @@ namespace _07_ExGetTripsWinForms
                 (args.Length > 0 ? "?" + string.Join("&", args.Select(encodeArg)) : ""));
             request.Headers.Add("AG-TOKEN", token);
 
-            var response = c.SendAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
+            var response = httpClient.SendAsync(request).ConfigureAwait(false).GetAwaiter().GetResult();
 
             var err = response.Headers.Contains("X-Error") ? response.Headers.GetValues("X-Error")?.FirstOrDefault() : null;
             if (!string.IsNullOrEmpty(err))
