@@ -180,7 +180,6 @@ namespace GMap.NET.WindowsForms
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            UpdateLocalPoints();
             var g = e.Graphics;
             g.Clear(EmptyTileColor);
             g.SmoothingMode = SmoothingMode.AntiAlias;
